@@ -5,6 +5,11 @@ namespace ConfCenter
 {
 	public static class UnmanagedUtils
 	{
+		public static class ShowCommands
+		{
+			public const int SW_SHOWNORMAL = 1;
+		}
+
 	    [DllImport("shell32.dll", EntryPoint = "ShellExecute", CharSet = CharSet.Auto)]
 	    public static extern int ShellExecute(IntPtr hwnd,
 	        [MarshalAs(UnmanagedType.LPTStr)] string op,
