@@ -35,7 +35,7 @@ namespace ConfCenter
 				else 
 				{
 					MessageBox.Show (this, Main.Localizer.Translate ("You're selected wrong directory. Application Terminates."), Main.Localizer.Translate (Main.CAPTION), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    Application.Exit ();
+                    Environment.Exit (1);
 				}
 				
 				FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo (Main.botPath + "\\dlls\\yapb.dll");

@@ -12,7 +12,6 @@ namespace ConfCenter {
             Application.SetCompatibleTextRenderingDefault(true);
             // Run blocks until the splash closes itself, so the editor opens only afterwards.
             Application.Run(new FakeLoad ());
-			Application.ExitThread ();
 			Application.Run(new Main());
         }
     }
