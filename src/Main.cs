@@ -1203,10 +1203,12 @@ CONFIG_HDR +
 			{
 				int result = 0;
 
-				// Timers are kept as tenths: "0.5" gives 5. A value without "0." leaves 0. More
-				// digits, e.g. "0.25", give 25, past the slider Maximum of 10, so the setter
-				// throws and LoadData reports it.
+				// Timers are kept as tenths: "0.5" gives 5 and "1.0", which FloatValue writes for
+				// 10, gives 10. Any other value without "0." leaves 0. More digits, e.g. "0.25",
+				// give 25, past the slider Maximum of 10, so the setter throws and LoadData
+				// reports it.
 				if (value.Contains("0.")) result = Convert.ToInt32(value.Remove(0, 2));
+				else if (value == "1.0") result = 10;
 
 				if (cvar == "timersound")
 					SoundTimer.Value = result;
