@@ -1881,7 +1881,7 @@ CONFIG_HDR +
 			generalManager.LoadData();
 			generalManager.SetDefaults();
 
-			for (int i = 0; i < 4; i++) WeaponListInvalidate((Personality)i);
+			WeaponListInvalidate(GetCurrent());
 
 			ChangeDisplay.Text = "";
 			ScrollChange.Enabled = false;
