@@ -684,16 +684,17 @@ CONFIG_HDR +
 			}
 
 			/// <summary>
-			/// One entry per SkillLevel in enum order. Columns follow the SkillItem constructor.
+			/// One entry per SkillLevel in enum order. Columns follow the SkillItem constructor, in
+			/// the units the tree holds: delays in hundredths, turn speeds on the slider's 20 to 120.
 			/// </summary>
 			public static readonly SkillItem [] defaultData = new SkillItem[]
 			{
-				new SkillItem(0.8, 1.0, 2.0, 3.0, 0, 0, 0, 50),
-				new SkillItem(0.6, 0.8, 3.0, 4.0, 10, 0, 0, 40),
-				new SkillItem(0.4, 0.6, 4.0, 6.0, 30, 0, 50, 35),
-				new SkillItem(0.2, 0.3, 6.0, 8.0, 0, 30, 80, 30),
-				new SkillItem(0.1, 0.2, 8.0, 10.0, 80, 50, 100 , 23),
-				new SkillItem(0.0, 0.1, 9.0, 12.0, 100, 100, 100 , 20)
+				new SkillItem(80, 100, 20, 30, 0, 0, 0, 50),
+				new SkillItem(60, 80, 30, 40, 10, 0, 0, 40),
+				new SkillItem(40, 60, 40, 60, 30, 0, 50, 35),
+				new SkillItem(20, 30, 60, 80, 0, 30, 80, 30),
+				new SkillItem(10, 20, 80, 100, 80, 50, 100 , 23),
+				new SkillItem(0, 10, 90, 120, 100, 100, 100 , 20)
 			};
 
 			/// <summary>
