@@ -2685,6 +2685,7 @@ CONFIG_HDR +
 			resources.ApplyResources(this.BaseImage, "BaseImage");
 			this.BaseImage.Name = "BaseImage";
 			this.BaseImage.TabStop = false;
+			this.BaseImage.Click += new System.EventHandler(this.BaseImage_Click);
 			resources.ApplyResources(this.SkillView, "SkillView");
 			this.SkillView.ImageList = SkillList;
 			this.SkillView.Name = "SkillView";
