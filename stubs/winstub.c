@@ -2,9 +2,8 @@
  * libwinstub.so beside ConfCenter.exe and mapped in ConfCenter.exe.config (Mono's dllmap).
  * Sleep (kernel32.dll) waits its milliseconds. ShellExecute (shell32.dll) stands in for the
  * Windows shell: it writes the verb and the address to standard error, hands the address to
- * xdg-open where that exists, and returns a success code (above 32). */
+ * xdg-open where PATH has one, and returns a success code (above 32). */
 #include <stdio.h>
-#include <stdlib.h>
 #include <unistd.h>
 #include <sys/wait.h>
 
@@ -16,21 +15,21 @@ int Sleep(unsigned int ms)
 
 int ShellExecute(void *hwnd, const char *op, const char *file, const char *parms, const char *dir, int showCmd)
 {
+	pid_t child;
+
 	fprintf(stderr, "ShellExecute: %s %s\n", op ? op : "", file ? file : "");
 
-	if (file && access("/usr/bin/xdg-open", X_OK) == 0)
+	/* The child starts xdg-open (from PATH) in a grandchild and ends at once, so none is left
+	 * waiting; without xdg-open the grandchild just ends. */
+	if (file && (child = fork()) >= 0)
 	{
-		pid_t child = fork();
-
-		/* The child starts xdg-open in a grandchild and ends at once, so none is left waiting. */
 		if (child == 0)
 		{
 			if (fork() == 0)
-				execl("/usr/bin/xdg-open", "xdg-open", file, (char *)NULL);
+				execlp("xdg-open", "xdg-open", file, (char *)NULL);
 			_exit(0);
 		}
-		if (child > 0)
-			waitpid(child, NULL, 0);
+		waitpid(child, NULL, 0);
 	}
 	return 42;
 }
