@@ -21,7 +21,7 @@ namespace ConfCenter.Tests
 	{
 		public const string Key = "HKEY_CURRENT_USER\\Software\\IxraVio\\YaPB";
 		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-		static readonly string root = Path.Combine(Path.GetTempPath(), "confcenter-tests-" + Process.GetCurrentProcess().Id);
+		static readonly string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "scratch", Process.GetCurrentProcess().Id.ToString());
 
 		/// <summary>The stand-in install folder, stubs/install.</summary>
 		public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/install"));
