@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -39,12 +40,12 @@ namespace ConfCenter.Tests
 			Ui.Install();
 			File.WriteAllText(Ui.Config("general.cfg"), File.ReadAllText(Ui.Config("general.cfg")).Replace("90,70,50", "90,70,45"));
 			string splash = null;
-			Main main = null;
 			Ui.Run(() =>
 			{
-				main = Ui.Open();
+				Main main = Ui.Open();
 				Ui.Find<HScrollBar>(main, "Quota").Value = 12;
 				Ui.Find<Button>(main, "SaveExit").PerformClick();
+				Assert.DoesNotContain(main, Application.OpenForms.Cast<Form>());
 			}, onForm: form =>
 			{
 				if (form is FakeLoad)
@@ -53,7 +54,6 @@ namespace ConfCenter.Tests
 			Assert.Equal("Writing configs...", splash);
 			Assert.Equal("yb_quota \"12\"", Ui.Line("yapb.cfg", "yb_quota"));
 			Assert.Equal("GrenadePercent = 90,70,45", Ui.Line("general.cfg", "GrenadePercent"));
-			Assert.False(main.Visible);
 		}
 
 		[Fact]
@@ -61,15 +61,14 @@ namespace ConfCenter.Tests
 		{
 			Ui.Install();
 			string before = File.ReadAllText(Ui.Config("yapb.cfg")) + File.ReadAllText(Ui.Config("general.cfg"));
-			Main main = null;
 			Ui.Run(() =>
 			{
-				main = Ui.Open();
+				Main main = Ui.Open();
 				Ui.Find<HScrollBar>(main, "Quota").Value = 12;
 				Ui.Menu(main, "fileToolStripMenuItem1", "exitToolStripMenuItem1").PerformClick();
+				Assert.DoesNotContain(main, Application.OpenForms.Cast<Form>());
 			});
 			Assert.Equal(before, File.ReadAllText(Ui.Config("yapb.cfg")) + File.ReadAllText(Ui.Config("general.cfg")));
-			Assert.False(main.Visible);
 		}
 
 		[Fact]
