@@ -51,6 +51,10 @@ namespace ConfCenter
 				Registry.SetValue("HKEY_CURRENT_USER\\Software\\IxraVio\\YaPB", "CS-Identify", moDir);
 			}
 			
+			// answered No: no install folder to edit, so the program ends
+			if (Main.botPath == null && botPath == null)
+				Environment.Exit (1);
+
 			// here we are
 			if (Main.botPath == null)
 				Main.botPath = botPath.ToString ();

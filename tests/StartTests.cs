@@ -10,11 +10,14 @@ namespace ConfCenter.Tests
 	/// <summary>Jobs 1 and 14: the start, the install folder and the Russian messages.</summary>
 	public class StartTests
 	{
-		/// <summary>Starts the program in a child process (Child.Main) on a registry of its own, picking folder.</summary>
-		static string Start(string folder, int exitCode)
+		/// <summary>
+		/// Starts the program in a child process (Child.Main) on a registry of its own, answering
+		/// its question with answer and picking folder.
+		/// </summary>
+		static string Start(string folder, int exitCode, string answer = "Yes")
 		{
 			string exe = typeof(Ui).Assembly.Location;
-			var start = new ProcessStartInfo("mono", "\"" + exe + "\" \"" + folder + "\"")
+			var start = new ProcessStartInfo("mono", "\"" + exe + "\" \"" + folder + "\" " + answer)
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
@@ -51,6 +54,12 @@ namespace ConfCenter.Tests
 		{
 			string output = Start(Ui.Install() + "/config", 1);
 			Assert.EndsWith("\nYou're selected wrong directory. Application Terminates.\n", output);
+		}
+
+		[Fact]
+		public void Job01_AnsweringNoEndsTheProgram()
+		{
+			Assert.Equal("YaPB Installation not found in registry. Do you want to show directory youself ?\n", Start(Ui.Install(), 1, "No"));
 		}
 
 		[Fact]

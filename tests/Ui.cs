@@ -174,9 +174,9 @@ namespace ConfCenter.Tests
 	}
 
 	/// <summary>
-	/// Entry of the child process the start tests run: Program.Main with its question answered Yes
-	/// and args[0] picked, printing each message, Main's title and Quota (then closing it), and at
-	/// the end the registry values and Main.configPath.
+	/// Entry of the child process the start tests run: Program.Main with its question answered
+	/// args[1] and args[0] picked, printing each message, Main's title and Quota (then closing
+	/// it), and at the end the registry values and Main.configPath.
 	/// </summary>
 	static class Child
 	{
@@ -184,7 +184,7 @@ namespace ConfCenter.Tests
 		static void Main(string[] args)
 		{
 			Ui.Folder = args[0];
-			Ui.Run(() => typeof(FakeLoad).Assembly.EntryPoint.Invoke(null, null), DialogResult.Yes, form =>
+			Ui.Run(() => typeof(FakeLoad).Assembly.EntryPoint.Invoke(null, null), (DialogResult)Enum.Parse(typeof(DialogResult), args[1]), form =>
 			{
 				if (form is ConfCenter.Main)
 				{
