@@ -1140,11 +1140,15 @@ CONFIG_HDR +
 
 				if (main.Language.SelectedIndex != -1)
 				{
-					// Labels have the form "[code] ...". The first character and everything from
-					// ']' on are removed, so "[ru] Russian Federation (Russia)" gives "ru".
+					// Known labels have the form "[code] ...". The first character and everything
+					// from ']' on are removed, so "[ru] Russian Federation (Russia)" gives "ru". A
+					// bare code is written as it is.
 					string text = main.Language.Text;
-					text = text.Remove(0, 1);
-					text = text.Remove(text.IndexOf(']'), text.Length - text.IndexOf(']'));
+					if (text.Contains("]"))
+					{
+						text = text.Remove(0, 1);
+						text = text.Remove(text.IndexOf(']'), text.Length - text.IndexOf(']'));
+					}
 					result += GenerateDefault("yb_language", text);
 				}
 				else
@@ -1260,9 +1264,8 @@ CONFIG_HDR +
 			{
 				for (int i = 0; i < Language.Items.Count; i++)
 				{
-					// Substring match with the first hit winning, so the value must not occur
-					// inside an earlier item's label.
-					if (Language.Items[i].ToString().Contains(value))
+					// The value is the "[code]" a known label starts with, or a bare code whole.
+					if (Language.Items[i].ToString() == value || Language.Items[i].ToString().StartsWith("[" + value + "]"))
 					{
 						Language.SelectedIndex = i;
 						break;

@@ -47,14 +47,28 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void LanguageCodesAreCutFromTheFileNames()
+		public void LanguageCodesAreCutFromTheFileNamesAndMatchedWhole()
 		{
 			Ui.Install();
 			foreach (string file in new[] { "chs_lang.cfg", "ru_more.cfg", "pl_lang.cfg", "de_lang.cfg", "fr_notes.txt" })
 				File.WriteAllText(Ui.Config("language/" + file), "");
-			string[] items = null;
-			Ui.Run(() => items = Ui.Find<ComboBox>(Ui.Open(), "Language").Items.Cast<string>().OrderBy(item => item).ToArray());
-			Assert.Equal(new[] { "[chs] China (Simplified Chinese)", "[en] United States (English)", "[pl] Poland (Polish)", "[ru] Russian Federation (Russia)", "de" }, items);
+			Ui.SetLine("yapb.cfg", "yb_language", "yb_language \"pl\"");
+			Ui.Run(() =>
+			{
+				Main main = Ui.Open();
+				var language = Ui.Find<ComboBox>(main, "Language");
+				Assert.Equal(new[] { "[chs] China (Simplified Chinese)", "[en] United States (English)", "[pl] Poland (Polish)", "[ru] Russian Federation (Russia)", "de" },
+					language.Items.Cast<string>().OrderBy(item => item).ToArray());
+				// "Simplified" holds "pl" too.
+				Assert.Equal("[pl] Poland (Polish)", language.Text);
+
+				language.SelectedItem = "de";
+				Ui.Menu(main, "configsToolStripMenuItem", "mainToolStripMenuItem", "writeMainToolStripMenuItem").PerformClick();
+				Assert.Equal("yb_language \"de\"", Ui.Line("yapb.cfg", "yb_language"));
+				language.SelectedIndex = -1;
+				Ui.Menu(main, "configsToolStripMenuItem", "mainToolStripMenuItem", "reloadMainToolStripMenuItem").PerformClick();
+				Assert.Equal("de", language.Text);
+			});
 		}
 
 		[Fact]
