@@ -1131,12 +1131,12 @@ CONFIG_HDR +
 				if (main.Loglevel.SelectedIndex != -1)
 					result += GenerateDefault("yb_loglevel", main.Loglevel.SelectedIndex.ToString());
 				else
-					result += GenerateDefault("yb_loglevel", "1");
+					result += GenerateDefault("yb_loglevel", "2");
 
 				if (main.CSDMMode.SelectedIndex != -1)
 					result += GenerateDefault("yb_csdmplay", main.CSDMMode.SelectedIndex.ToString());
 				else
-					result += GenerateDefault("yb_csdmplay", "1");
+					result += GenerateDefault("yb_csdmplay", "0");
 
 				if (main.Language.SelectedIndex != -1)
 				{
