@@ -1023,12 +1023,13 @@ CONFIG_HDR +
 							strip.Trim(new char[]{'\n','\r'});
 				
 							// Splits on single spaces: the name is the first token, the value the
-							// second. A quoted value with spaces keeps only its first word, so
-							// yb_nameprefix "my clan" gives "my". Tabs do not separate.
+							// second. A quoted value is taken up to its closing quote, so
+							// yb_nameprefix "my clan" gives "my clan". Tabs do not separate.
 							string [] lineSplit = line.Split(' ');
 
 							if (lineSplit.Length >= 2)
 							{
+								if (lineSplit[1].StartsWith("\"")) lineSplit[1] = line.Split('"')[1];
 								lineSplit[1] = lineSplit[1].Trim(new char[]{'\r','\n','"'});
 								try
 								{
