@@ -686,8 +686,9 @@ CONFIG_HDR +
 			/// <summary>
 			/// One entry per SkillLevel in enum order. Columns follow the SkillItem constructor, in
 			/// the units the tree holds: delays in hundredths, turn speeds on the slider's 20 to 120.
+			/// Each read gives a new table, so what LoadData writes into loadData leaves it as built.
 			/// </summary>
-			public static readonly SkillItem [] defaultData = new SkillItem[]
+			public static SkillItem [] defaultData { get { return new SkillItem[]
 			{
 				new SkillItem(80, 100, 20, 30, 0, 0, 0, 50),
 				new SkillItem(60, 80, 30, 40, 10, 0, 0, 40),
@@ -695,7 +696,7 @@ CONFIG_HDR +
 				new SkillItem(20, 30, 60, 80, 0, 30, 80, 30),
 				new SkillItem(10, 20, 80, 100, 80, 50, 100 , 23),
 				new SkillItem(0, 10, 90, 120, 100, 100, 100 , 20)
-			};
+			}; } }
 
 			/// <summary>
 			/// Parallel to configValues: index i labels the node named configValues[i]. Translated
@@ -771,8 +772,6 @@ CONFIG_HDR +
 
 			public void SetDefaults()
 			{
-				loadData = defaultData; // just copy data btw.
-
 				for (int i = 0; i < 6; i++)
 				{
 					for (int v = 0; v < 8; v++) // 8 node entries.
@@ -1814,8 +1813,7 @@ CONFIG_HDR +
 		{
 			if (MessageBox.Show(this, Main.Localizer.Translate("Are you sure you want reset skill settings ?"), Main.Localizer.Translate(CAPTION), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
-				// SetDefaults assigns defaultData as well, so the tree is reset to the built-in
-				// table.
+				// SetDefaults shows loadData, so the tree is reset to the built-in table.
 				generalManager.loadData = GeneralManager.defaultData;
 				generalManager.SetDefaults();
 				ChangeDisplay.Text = "";

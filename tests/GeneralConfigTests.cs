@@ -123,17 +123,10 @@ namespace ConfCenter.Tests
 		[Fact]
 		public void WithoutSkillLinesTheBuiltInTableIsWrittenInFileUnits()
 		{
-			// Loading Skill lines overwrites the built-in table, so it runs where no test loaded any.
-			Ui.Install();
-			AppDomain.CreateDomain("fresh", null, AppDomain.CurrentDomain.SetupInformation).DoCallBack(WriteWithoutSkillLines);
-			Assert.Equal("SkillAverage = 0.40,0.60,40.0,60.0,30,0,50,35", Ui.Line("general.cfg", "SkillAverage"));
-		}
-
-		static void WriteWithoutSkillLines()
-		{
 			Ui.Install();
 			Ui.SetLine("general.cfg", "Skill", "");
 			Ui.Run(() => Write(Ui.Open()));
+			Assert.Equal("SkillAverage = 0.40,0.60,40.0,60.0,30,0,50,35", Ui.Line("general.cfg", "SkillAverage"));
 		}
 
 		[Fact]
