@@ -418,9 +418,6 @@ CONFIG_HDR +
 
 						if (line != "\n" && line != "\r" && line != "\0")
 						{
-							string strip = line;
-							strip.Trim(new char []{'\n','\r'});
-
 							string[] lineSplit = line.Split('=');
 
 							// Empty lines and lines without '=' split into one part and are
@@ -428,8 +425,8 @@ CONFIG_HDR +
 							if (lineSplit.Length < 2)
 								continue;
 
-							lineSplit[0] = lineSplit[0].Trim().Trim();
-							lineSplit[1] = lineSplit[1].Trim().Trim();
+							lineSplit[0] = lineSplit[0].Trim();
+							lineSplit[1] = lineSplit[1].Trim();
 							string [] param = lineSplit[1].Split(',');
 							
 							if (lineSplit[0] == gpercent)
@@ -508,7 +505,7 @@ CONFIG_HDR +
 										case 1: loadData[entry].maxDelay = (UnmanagedUtils.atof(param[i]) * 100); break;
 										case 2: loadData[entry].minTurnspeed = (UnmanagedUtils.atof(param[i])); break;
 										case 3: loadData[entry].maxTurnspeed = (UnmanagedUtils.atof(param[i])); break;
-										case 4: loadData[entry].headshotAllow = Convert.ToInt32(param[i]); ; break;
+										case 4: loadData[entry].headshotAllow = Convert.ToInt32(param[i]); break;
 										case 5: loadData[entry].hearShootThru = Convert.ToInt32(param[i]); break;
 										case 6: loadData[entry].seenShootThru = Convert.ToInt32(param[i]); break;
 										case 7: loadData[entry].recoilAmount = Convert.ToInt32(param[i]); break;
@@ -543,7 +540,6 @@ CONFIG_HDR +
 			public ListViewItem EntryToItem(Personality per, Main.WeaponItem entry)
 			{
 				ListViewItem item = new ListViewItem();
-				ListViewItem.ListViewSubItem subItem = new ListViewItem.ListViewSubItem(item, "dumm");
 				
 				// The image index equals the weapon id, so WeaponImages must keep one image per id
 				// in id order.
@@ -885,7 +881,7 @@ CONFIG_HDR +
 					childNode.Nodes.Add(subnode);
 				}
 
-				treeControl.Nodes[0].Nodes.Add(childNode); ; // append to the config list, then
+				treeControl.Nodes[0].Nodes.Add(childNode);
 			}
 		}
 
@@ -1018,9 +1014,6 @@ CONFIG_HDR +
 
 						if (line != "\n" && line != "\r" && line != "\0")	
 						{
-							string strip = line;
-							strip.Trim(new char[]{'\n','\r'});
-				
 							// Splits on single spaces: the name is the first token, the value the
 							// second. A quoted value is taken up to its closing quote, so
 							// yb_nameprefix "my clan" gives "my clan". Tabs do not separate.
