@@ -352,7 +352,7 @@ CONFIG_HDR +
 
 					result += "\nSkill" + def + " = ";
 
-					for (int j = 0; j < 8; j++)
+					for (int j = 0; j < NUM_SKILLENTRIES; j++)
 					{
 						if (configValues[j] == "MIN_TURNSPEED" || configValues[j] == "MAX_TURNSPEED")
 							result = result + GetValue(l, configValues[j]) + ".0,";
@@ -478,7 +478,7 @@ CONFIG_HDR +
 							}
 							else if (lineSplit[0].Contains("Skill"))
 							{
-								if (param.Length != 8)
+								if (param.Length != NUM_SKILLENTRIES)
 									throw new Exception(lineSplit[0]);
 
 								int entry = 0;
@@ -497,7 +497,7 @@ CONFIG_HDR +
 								// hear, seen, recoil. Delays are kept multiplied by 100, so 0.35
 								// in the file becomes about 35 hundredths, the unit the skill
 								// slider uses.
-								for (int i = 0; i < 8; i++)
+								for (int i = 0; i < NUM_SKILLENTRIES; i++)
 								{
 									switch (i)
 									{
@@ -522,7 +522,7 @@ CONFIG_HDR +
 				// Each personality gets its own WeaponItem instances, so reordering one list never
 				// moves a weapon in another. Index 0 (Undefined) is filled too, which is why there
 				// are four lists.
-				for (int i = 0; i < 4; i++)
+				for (int i = 0; i < NUM_PERSONALITIES; i++)
 					weaponList[i].Add(new WeaponItem(id, name, desc));
 			}
 			
@@ -589,9 +589,9 @@ CONFIG_HDR +
 
 			public ArrayList Entries
 			{
-				// Name and description lookups use the Normal list ((Personality)3). Its order
-				// changes, but every list holds the same 26 weapons.
-				get { return weaponList[3]; }
+				// Name and description lookups use the Normal list. Its order changes, but every
+				// list holds the same 26 weapons.
+				get { return weaponList[(int)Personality.Normal]; }
 			}
 
 			public GeneralManager(TreeView handle, ListView handler, ComboBox ctl)
@@ -599,14 +599,14 @@ CONFIG_HDR +
 				treeControl = handle;
 				listControl = handler;
 				comboCtl = ctl;
-				weaponList = new ArrayList[4];
+				weaponList = new ArrayList[NUM_PERSONALITIES];
 
 				// Sections are created before SetDefaults runs, since SetDefaults and FindNode
 				// look values up in these nodes.
 				for (int i = 0; i < 6; i++)
 					AddSection((SkillLevel)i);
 
-				for (int i = 0; i < 4; i++) weaponList[i] = new ArrayList(NUM_WEAPONS);
+				for (int i = 0; i < NUM_PERSONALITIES; i++) weaponList[i] = new ArrayList(NUM_WEAPONS);
 				// These arrays are static and replaced on each construction. PercentEdit and
 				// EconomicsEdit receive the array objects themselves, so any change the dialogs
 				// make to elements is seen by WriteOutputConfig.
@@ -770,7 +770,7 @@ CONFIG_HDR +
 			{
 				for (int i = 0; i < 6; i++)
 				{
-					for (int v = 0; v < 8; v++) // 8 node entries.
+					for (int v = 0; v < NUM_SKILLENTRIES; v++)
 					{
 						object value = 0;
 						switch (configValues[v])
@@ -868,7 +868,7 @@ CONFIG_HDR +
 				// text.
 				childNode.Name = level.ToString();
 
-				for (int i = 0; i < 8; i++)
+				for (int i = 0; i < NUM_SKILLENTRIES; i++)
 				{
 					// Delays and turn speeds (fields 0 to 3) use image 6, the rest image 7.
 					if (i <= 3)
@@ -1848,7 +1848,7 @@ CONFIG_HDR +
 		private void WebsiteLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			e.Link.Visited = true;
-			UnmanagedUtils.ShellExecute(IntPtr.Zero, "open", "http://bots.example/project/yapb", null, null, 1);
+			UnmanagedUtils.ShellExecute(IntPtr.Zero, "open", "http://bots.example/project/yapb", null, null, UnmanagedUtils.ShowCommands.SW_SHOWNORMAL);
 		}
 
 		private void SaveExit_Click(object sender, EventArgs e)
@@ -1936,7 +1936,7 @@ CONFIG_HDR +
 
 		private void BaseImage_Click(object sender, EventArgs e)
 		{
-			UnmanagedUtils.ShellExecute(IntPtr.Zero, "open", "http://gameserver.example/", null, null, 1);
+			UnmanagedUtils.ShellExecute(IntPtr.Zero, "open", "http://gameserver.example/", null, null, UnmanagedUtils.ShowCommands.SW_SHOWNORMAL);
 		}
 
 		private void WeaponList_SetHighestPriority(object sender, EventArgs e)
