@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ConfCenter.Tests
 {
-	/// <summary>Jobs 7 and 8: the skill table and general.cfg.</summary>
+	/// <summary>The skill table and general.cfg.</summary>
 	public class GeneralConfigTests
 	{
 		static void Click(TreeView tree, TreeNode node)
@@ -20,7 +20,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job07_SkillTable()
+		public void SkillTable()
 		{
 			Ui.Install();
 			var messages = Ui.Run(() =>
@@ -84,7 +84,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job08_WriteAndReloadTheGeneralConfig()
+		public void WriteAndReloadTheGeneralConfig()
 		{
 			Ui.Install();
 			string careful = "PersonalityCareful = 00,01,02,04,03,05,06,07,08,09,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25";

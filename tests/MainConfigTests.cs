@@ -6,11 +6,11 @@ using Xunit;
 
 namespace ConfCenter.Tests
 {
-	/// <summary>Jobs 2, 3, 12 and 13: the cvar file, its tooltips and the restricted weapons.</summary>
+	/// <summary>The cvar file, its tooltips and the restricted weapons.</summary>
 	public class MainConfigTests
 	{
 		[Fact]
-		public void Job02_LoadTheCvarConfig()
+		public void LoadTheCvarConfig()
 		{
 			Ui.Install();
 			Ui.SetLine("yapb.cfg", "yb_quota", "yb_quota \"12\"");
@@ -72,7 +72,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job03_WriteTheCvarConfig()
+		public void WriteTheCvarConfig()
 		{
 			Ui.Install();
 			Ui.Run(() =>
@@ -103,7 +103,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job12_TooltipsShowDescriptionAndValue()
+		public void TooltipsShowDescriptionAndValue()
 		{
 			Ui.Install();
 			Ui.Run(() =>
@@ -130,7 +130,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job13_RestrictedWeapons()
+		public void RestrictedWeapons()
 		{
 			Ui.Install();
 			Ui.Run(() =>

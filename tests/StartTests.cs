@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ConfCenter.Tests
 {
-	/// <summary>Jobs 1 and 14: the start, the install folder and the Russian messages.</summary>
+	/// <summary>The start, the install folder and the Russian messages.</summary>
 	public class StartTests
 	{
 		/// <summary>
@@ -35,7 +35,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job01_StartAndFindTheInstallFolder()
+		public void StartAndFindTheInstallFolder()
 		{
 			string folder = Ui.Install("czero");
 			Assert.Equal(new[]
@@ -50,20 +50,20 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job01_AWrongFolderEndsTheProgramAfterItsMessage()
+		public void AWrongFolderEndsTheProgramAfterItsMessage()
 		{
 			string output = Start(Ui.Install() + "/config", 1);
 			Assert.EndsWith("\nYou're selected wrong directory. Application Terminates.\n", output);
 		}
 
 		[Fact]
-		public void Job01_AnsweringNoEndsTheProgram()
+		public void AnsweringNoEndsTheProgram()
 		{
 			Assert.Equal("YaPB Installation not found in registry. Do you want to show directory youself ?\n", Start(Ui.Install(), 1, "No"));
 		}
 
 		[Fact]
-		public void Job14_RussianMessagesForARussianCulture()
+		public void RussianMessagesForARussianCulture()
 		{
 			Ui.Install();
 			try

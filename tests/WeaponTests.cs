@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ConfCenter.Tests
 {
-	/// <summary>Jobs 4, 5 and 6: weapon priorities, grenade percentages and economics.</summary>
+	/// <summary>Weapon priorities, grenade percentages and economics.</summary>
 	public class WeaponTests
 	{
 		/// <summary>Main on its Weapons tab, as a user sees it before using its buttons.</summary>
@@ -27,7 +27,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job04_WeaponPrioritiesPerPersonality()
+		public void WeaponPrioritiesPerPersonality()
 		{
 			Ui.Install();
 			var messages = Ui.Run(() =>
@@ -64,7 +64,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job04_KnifeRowAndRangeAreRefused()
+		public void KnifeRowAndRangeAreRefused()
 		{
 			Ui.Install();
 			string order = null;
@@ -92,7 +92,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job05_GrenadePercentages()
+		public void GrenadePercentages()
 		{
 			Ui.Install();
 			decimal[] shown = null;
@@ -115,7 +115,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job06_Economics()
+		public void Economics()
 		{
 			Ui.Install();
 			decimal[] shown = null;
@@ -138,7 +138,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job06_ValuesOutOfRangeGiveTheMessageAndDefaults()
+		public void ValuesOutOfRangeGiveTheMessageAndDefaults()
 		{
 			Ui.Install();
 			Ui.SetLine("general.cfg", "Economics", "Economics = 1500,2500,20000,4000,6000,8000,16000,1000,800,1200,2000");

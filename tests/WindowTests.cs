@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ConfCenter.Tests
 {
-	/// <summary>Jobs 9, 10 and 11: leaving the program, the About box and the web links.</summary>
+	/// <summary>Leaving the program, the About box and the web links.</summary>
 	public class WindowTests
 	{
 		/// <summary>
@@ -35,7 +35,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job09_SaveAndExit()
+		public void SaveAndExit()
 		{
 			Ui.Install();
 			File.WriteAllText(Ui.Config("general.cfg"), File.ReadAllText(Ui.Config("general.cfg")).Replace("90,70,50", "90,70,45"));
@@ -57,7 +57,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job09_ExitLeavesWithoutWriting()
+		public void ExitLeavesWithoutWriting()
 		{
 			Ui.Install();
 			string before = File.ReadAllText(Ui.Config("yapb.cfg")) + File.ReadAllText(Ui.Config("general.cfg"));
@@ -72,7 +72,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job10_AboutBox()
+		public void AboutBox()
 		{
 			string notes = Shell();
 			bool shown = false;
@@ -94,7 +94,7 @@ namespace ConfCenter.Tests
 		}
 
 		[Fact]
-		public void Job11_WebLinks()
+		public void WebLinks()
 		{
 			string notes = Shell();
 			Ui.Run(() =>
