@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using Microsoft.Win32;
 using System.Diagnostics;
-using Main = ConfCenter.Main;
 
 namespace ConfCenter
 {
